@@ -909,6 +909,120 @@ namespace torneTec.PlotterLib4
 			} }
 		}
 
+		event DSIPlotter2Events_ClickEventHandler DSIPlotter2Events_Event.Click
+		{
+			add { add_Click(value); }
+			remove { remove_Click(value); }
+		}
+
+		event DSIPlotter2Events_DblClickEventHandler DSIPlotter2Events_Event.DblClick
+		{
+			add { add_DblClick(value); }
+			remove { remove_DblClick(value); }
+		}
+
+		event DSIPlotter2Events_MouseDownEventHandler DSIPlotter2Events_Event.MouseDown
+		{
+			add { add_MouseDown(value); }
+			remove { remove_MouseDown(value); }
+		}
+
+		event DSIPlotter2Events_MouseUpEventHandler DSIPlotter2Events_Event.MouseUp
+		{
+			add { add_MouseUp(value); }
+			remove { remove_MouseUp(value); }
+		}
+
+		event DSIPlotter2Events_KeyDownEventHandler DSIPlotter2Events_Event.KeyDown
+		{
+			add { add_KeyDown(value); }
+			remove { remove_KeyDown(value); }
+		}
+
+		event DSIPlotter2Events_KeyUpEventHandler DSIPlotter2Events_Event.KeyUp
+		{
+			add { add_KeyUp(value); }
+			remove { remove_KeyUp(value); }
+		}
+
+		event DSIPlotter2Events_KeyPressEventHandler DSIPlotter2Events_Event.KeyPress
+		{
+			add { add_KeyPress(value); }
+			remove { remove_KeyPress(value); }
+		}
+
+		event DSIPlotter2Events_SetFocusEventHandler DSIPlotter2Events_Event.SetFocus
+		{
+			add { add_SetFocus(value); }
+			remove { remove_SetFocus(value); }
+		}
+
+		event DSIPlotter2Events_KillFocusEventHandler DSIPlotter2Events_Event.KillFocus
+		{
+			add { add_KillFocus(value); }
+			remove { remove_KillFocus(value); }
+		}
+
+		event DSIPlotter2Events_RemoveConnectionEventHandler DSIPlotter2Events_Event.RemoveConnection
+		{
+			add { add_RemoveConnection(value); }
+			remove { remove_RemoveConnection(value); }
+		}
+
+		event DSIPlotter2Events_CursorGrabChangedEventHandler DSIPlotter2Events_Event.CursorGrabChanged
+		{
+			add { add_CursorGrabChanged(value); }
+			remove { remove_CursorGrabChanged(value); }
+		}
+
+		event DSIPlotter2Events_CursorPosChangedEventHandler DSIPlotter2Events_Event.CursorPosChanged
+		{
+			add { add_CursorPosChanged(value); }
+			remove { remove_CursorPosChanged(value); }
+		}
+
+		event DSIPlotter2Events_SignalChangedEventHandler DSIPlotter2Events_Event.SignalChanged
+		{
+			add { add_SignalChanged(value); }
+			remove { remove_SignalChanged(value); }
+		}
+
+		event DSIPlotter2Events_ZoomDefStateChangedEventHandler DSIPlotter2Events_Event.ZoomDefStateChanged
+		{
+			add { add_ZoomDefStateChanged(value); }
+			remove { remove_ZoomDefStateChanged(value); }
+		}
+
+		event DSIPlotter2Events_SignalRemovedEventHandler DSIPlotter2Events_Event.SignalRemoved
+		{
+			add { add_SignalRemoved(value); }
+			remove { remove_SignalRemoved(value); }
+		}
+
+		event DSIPlotter2Events_SignalRemovingEventHandler DSIPlotter2Events_Event.SignalRemoving
+		{
+			add { add_SignalRemoving(value); }
+			remove { remove_SignalRemoving(value); }
+		}
+
+		event DSIPlotter2Events_CursorTextChangedEventHandler DSIPlotter2Events_Event.CursorTextChanged
+		{
+			add { add_CursorTextChanged(value); }
+			remove { remove_CursorTextChanged(value); }
+		}
+
+		event DSIPlotter2Events_UpdateProxyNamesEventHandler DSIPlotter2Events_Event.UpdateProxyNames
+		{
+			add { add_UpdateProxyNames(value); }
+			remove { remove_UpdateProxyNames(value); }
+		}
+
+		event DSIPlotter2Events_PropertyChangedEventHandler DSIPlotter2Events_Event.PropertyChanged
+		{
+			add { add_PropertyChanged(value); }
+			remove { remove_PropertyChanged(value); }
+		}
+
 		public DSIPlotter2Events_EventProvider(object kObject)
 		{
 			m_wkConnectionPointContainer = new System.WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) kObject, false);
@@ -916,8 +1030,40 @@ namespace torneTec.PlotterLib4
 
 		public void Dispose()
 		{
-			(this).Finalize();
+			(this).UnadviseAll();
 			System.GC.SuppressFinalize(this);
+		}
+
+		~DSIPlotter2Events_EventProvider()
+		{
+			(this).UnadviseAll();
+		}
+
+		private void UnadviseAll()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						foreach (DSIPlotter2Events_SinkHelper sinkHelper in m_aEventSinkHelpers)
+						{
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+						}
+
+						System.Runtime.InteropServices.Marshal.ReleaseComObject((object) m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+				finally
+				{
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
 		}
 	}
 }

@@ -62,5 +62,43 @@ namespace torneTec.PlotterLib4
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         public extern virtual void BeforeMeasurementFinished();
+
+        public virtual extern event DSIPlotter2Events_ClickEventHandler Click;
+
+        public virtual extern event DSIPlotter2Events_DblClickEventHandler DblClick;
+
+        public virtual extern event DSIPlotter2Events_MouseDownEventHandler MouseDown;
+
+        public virtual extern event DSIPlotter2Events_MouseUpEventHandler MouseUp;
+
+        public virtual extern event DSIPlotter2Events_KeyDownEventHandler KeyDown;
+
+        public virtual extern event DSIPlotter2Events_KeyUpEventHandler KeyUp;
+
+        public virtual extern event DSIPlotter2Events_KeyPressEventHandler KeyPress;
+
+        public virtual extern event DSIPlotter2Events_SetFocusEventHandler SetFocus;
+
+        public virtual extern event DSIPlotter2Events_KillFocusEventHandler KillFocus;
+
+        public virtual extern event DSIPlotter2Events_RemoveConnectionEventHandler RemoveConnection;
+
+        public virtual extern event DSIPlotter2Events_CursorGrabChangedEventHandler CursorGrabChanged;
+
+        public virtual extern event DSIPlotter2Events_CursorPosChangedEventHandler CursorPosChanged;
+
+        public virtual extern event DSIPlotter2Events_SignalChangedEventHandler SignalChanged;
+
+        public virtual extern event DSIPlotter2Events_ZoomDefStateChangedEventHandler ZoomDefStateChanged;
+
+        public virtual extern event DSIPlotter2Events_SignalRemovedEventHandler SignalRemoved;
+
+        public virtual extern event DSIPlotter2Events_SignalRemovingEventHandler SignalRemoving;
+
+        public virtual extern event DSIPlotter2Events_CursorTextChangedEventHandler CursorTextChanged;
+
+        public virtual extern event DSIPlotter2Events_UpdateProxyNamesEventHandler UpdateProxyNames;
+
+        public virtual extern event DSIPlotter2Events_PropertyChangedEventHandler PropertyChanged;
     }
 }
