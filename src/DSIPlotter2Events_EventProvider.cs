@@ -7,25 +7,19 @@ namespace torneTec.PlotterLib4
 		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint = null;
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint kEventInterfaceConnectionPoint = null;
-
-			System.Guid cDSIPlotter2Events_Event = new System.Guid(new byte[] {
-151, 224, 31, 183, 145, 150, 214, 69, 138, 20, 245, 52, 90, 3, 204, 202});
-			((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) (m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref cDSIPlotter2Events_Event, out kEventInterfaceConnectionPoint);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) kEventInterfaceConnectionPoint;
+			System.Guid eventInterfaceId = typeof(DSIPlotter2Events).GUID;
+			((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) (m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref eventInterfaceId, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
 		public void add_Click(DSIPlotter2Events_ClickEventHandler eventDelegate)
 		{
-			lock (this) { if (m_ConnectionPoint == null) { Init(); };
+			lock (this) { if (m_ConnectionPoint == null) { Init(); }
 
 
 				DSIPlotter2Events_SinkHelper clickSinkHelper = new DSIPlotter2Events_SinkHelper();
-				int cookie = 0;
 
-				m_ConnectionPoint.Advise((DSIPlotter2Events) clickSinkHelper, out cookie);
-				clickSinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(clickSinkHelper, out clickSinkHelper.m_dwCookie);
 				clickSinkHelper.m_ClickDelegate = eventDelegate;
 
 				m_aEventSinkHelpers.Add(clickSinkHelper);
@@ -51,7 +45,7 @@ namespace torneTec.PlotterLib4
 
 						if (helperCount <= 1)
 						{
-							System.Runtime.InteropServices.Marshal.ReleaseComObject((object) m_ConnectionPoint);
+							System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 
 							m_ConnectionPoint = null;
 							m_aEventSinkHelpers = null;
@@ -65,14 +59,12 @@ namespace torneTec.PlotterLib4
 
 		public void add_DblClick(DSIPlotter2Events_DblClickEventHandler eventDelegate)
 		{
-			lock (this) { if (m_ConnectionPoint == null) { Init(); };
+			lock (this) { if (m_ConnectionPoint == null) { Init(); }
 
 
 				DSIPlotter2Events_SinkHelper dblClickSinkHelper = new DSIPlotter2Events_SinkHelper();
-				int cookie = 0;
 
-				m_ConnectionPoint.Advise((DSIPlotter2Events) dblClickSinkHelper, out cookie);
-				dblClickSinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(dblClickSinkHelper, out dblClickSinkHelper.m_dwCookie);
 				dblClickSinkHelper.m_DblClickDelegate = eventDelegate;
 
 				m_aEventSinkHelpers.Add(dblClickSinkHelper);
@@ -98,7 +90,7 @@ namespace torneTec.PlotterLib4
 
 						if (helperCount <= 1)
 						{
-							System.Runtime.InteropServices.Marshal.ReleaseComObject((object) m_ConnectionPoint);
+							System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 
 							m_ConnectionPoint = null;
 							m_aEventSinkHelpers = null;
@@ -112,14 +104,12 @@ namespace torneTec.PlotterLib4
 
 		public void add_MouseDown(DSIPlotter2Events_MouseDownEventHandler eventDelegate)
 		{
-			lock (this) { if (m_ConnectionPoint == null) { Init(); };
+			lock (this) { if (m_ConnectionPoint == null) { Init(); }
 
 
 				DSIPlotter2Events_SinkHelper mouseDownSinkHelper = new DSIPlotter2Events_SinkHelper();
-				int cookie = 0;
 
-				m_ConnectionPoint.Advise((DSIPlotter2Events) mouseDownSinkHelper, out cookie);
-				mouseDownSinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(mouseDownSinkHelper, out mouseDownSinkHelper.m_dwCookie);
 				mouseDownSinkHelper.m_MouseDownDelegate = eventDelegate;
 
 				m_aEventSinkHelpers.Add(mouseDownSinkHelper);
@@ -145,7 +135,7 @@ namespace torneTec.PlotterLib4
 
 						if (helperCount <= 1)
 						{
-							System.Runtime.InteropServices.Marshal.ReleaseComObject((object) m_ConnectionPoint);
+							System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 
 							m_ConnectionPoint = null;
 							m_aEventSinkHelpers = null;
@@ -159,14 +149,12 @@ namespace torneTec.PlotterLib4
 
 		public void add_MouseUp(DSIPlotter2Events_MouseUpEventHandler eventDelegate)
 		{
-			lock (this) { if (m_ConnectionPoint == null) { Init(); };
+			lock (this) { if (m_ConnectionPoint == null) { Init(); }
 
 
 				DSIPlotter2Events_SinkHelper mouseUpSinkHelper = new DSIPlotter2Events_SinkHelper();
-				int cookie = 0;
 
-				m_ConnectionPoint.Advise((DSIPlotter2Events) mouseUpSinkHelper, out cookie);
-				mouseUpSinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(mouseUpSinkHelper, out mouseUpSinkHelper.m_dwCookie);
 				mouseUpSinkHelper.m_MouseUpDelegate = eventDelegate;
 
 				m_aEventSinkHelpers.Add(mouseUpSinkHelper);
@@ -192,7 +180,7 @@ namespace torneTec.PlotterLib4
 
 						if (helperCount <= 1)
 						{
-							System.Runtime.InteropServices.Marshal.ReleaseComObject((object) m_ConnectionPoint);
+							System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 
 							m_ConnectionPoint = null;
 							m_aEventSinkHelpers = null;
@@ -206,14 +194,12 @@ namespace torneTec.PlotterLib4
 
 		public void add_KeyDown(DSIPlotter2Events_KeyDownEventHandler eventDelegate)
 		{
-			lock (this) { if (m_ConnectionPoint == null) { Init(); };
+			lock (this) { if (m_ConnectionPoint == null) { Init(); }
 
 
 				DSIPlotter2Events_SinkHelper keyDownSinkHelper = new DSIPlotter2Events_SinkHelper();
-				int cookie = 0;
 
-				m_ConnectionPoint.Advise((DSIPlotter2Events) keyDownSinkHelper, out cookie);
-				keyDownSinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(keyDownSinkHelper, out keyDownSinkHelper.m_dwCookie);
 				keyDownSinkHelper.m_KeyDownDelegate = eventDelegate;
 
 				m_aEventSinkHelpers.Add(keyDownSinkHelper);
@@ -239,7 +225,7 @@ namespace torneTec.PlotterLib4
 
 						if (helperCount <= 1)
 						{
-							System.Runtime.InteropServices.Marshal.ReleaseComObject((object) m_ConnectionPoint);
+							System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 
 							m_ConnectionPoint = null;
 							m_aEventSinkHelpers = null;
@@ -253,14 +239,12 @@ namespace torneTec.PlotterLib4
 
 		public void add_KeyUp(DSIPlotter2Events_KeyUpEventHandler eventDelegate)
 		{
-			lock (this) { if (m_ConnectionPoint == null) { Init(); };
+			lock (this) { if (m_ConnectionPoint == null) { Init(); }
 
 
 				DSIPlotter2Events_SinkHelper keyUpSinkHelper = new DSIPlotter2Events_SinkHelper();
-				int cookie = 0;
 
-				m_ConnectionPoint.Advise((DSIPlotter2Events) keyUpSinkHelper, out cookie);
-				keyUpSinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(keyUpSinkHelper, out keyUpSinkHelper.m_dwCookie);
 				keyUpSinkHelper.m_KeyUpDelegate = eventDelegate;
 
 				m_aEventSinkHelpers.Add(keyUpSinkHelper);
@@ -286,7 +270,7 @@ namespace torneTec.PlotterLib4
 
 						if (helperCount <= 1)
 						{
-							System.Runtime.InteropServices.Marshal.ReleaseComObject((object) m_ConnectionPoint);
+							System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 
 							m_ConnectionPoint = null;
 							m_aEventSinkHelpers = null;
@@ -300,14 +284,12 @@ namespace torneTec.PlotterLib4
 
 		public void add_KeyPress(DSIPlotter2Events_KeyPressEventHandler eventDelegate)
 		{
-			lock (this) { if (m_ConnectionPoint == null) { Init(); };
+			lock (this) { if (m_ConnectionPoint == null) { Init(); }
 
 
 				DSIPlotter2Events_SinkHelper keyPressSinkHelper = new DSIPlotter2Events_SinkHelper();
-				int cookie = 0;
 
-				m_ConnectionPoint.Advise((DSIPlotter2Events) keyPressSinkHelper, out cookie);
-				keyPressSinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(keyPressSinkHelper, out keyPressSinkHelper.m_dwCookie);
 				keyPressSinkHelper.m_KeyPressDelegate = eventDelegate;
 
 				m_aEventSinkHelpers.Add(keyPressSinkHelper);
@@ -333,7 +315,7 @@ namespace torneTec.PlotterLib4
 
 						if (helperCount <= 1)
 						{
-							System.Runtime.InteropServices.Marshal.ReleaseComObject((object) m_ConnectionPoint);
+							System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 
 							m_ConnectionPoint = null;
 							m_aEventSinkHelpers = null;
@@ -347,14 +329,12 @@ namespace torneTec.PlotterLib4
 
 		public void add_SetFocus(DSIPlotter2Events_SetFocusEventHandler eventDelegate)
 		{
-			lock (this) { if (m_ConnectionPoint == null) { Init(); };
+			lock (this) { if (m_ConnectionPoint == null) { Init(); }
 
 
 				DSIPlotter2Events_SinkHelper setFocusSinkHelper = new DSIPlotter2Events_SinkHelper();
-				int cookie = 0;
 
-				m_ConnectionPoint.Advise((DSIPlotter2Events) setFocusSinkHelper, out cookie);
-				setFocusSinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(setFocusSinkHelper, out setFocusSinkHelper.m_dwCookie);
 				setFocusSinkHelper.m_SetFocusDelegate = eventDelegate;
 
 				m_aEventSinkHelpers.Add(setFocusSinkHelper);
@@ -380,7 +360,7 @@ namespace torneTec.PlotterLib4
 
 						if (helperCount <= 1)
 						{
-							System.Runtime.InteropServices.Marshal.ReleaseComObject((object) m_ConnectionPoint);
+							System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 
 							m_ConnectionPoint = null;
 							m_aEventSinkHelpers = null;
@@ -394,14 +374,12 @@ namespace torneTec.PlotterLib4
 
 		public void add_KillFocus(DSIPlotter2Events_KillFocusEventHandler eventDelegate)
 		{
-			lock (this) { if (m_ConnectionPoint == null) { Init(); };
+			lock (this) { if (m_ConnectionPoint == null) { Init(); }
 
 
 				DSIPlotter2Events_SinkHelper killFocusSinkHelper = new DSIPlotter2Events_SinkHelper();
-				int cookie = 0;
 
-				m_ConnectionPoint.Advise((DSIPlotter2Events) killFocusSinkHelper, out cookie);
-				killFocusSinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(killFocusSinkHelper, out killFocusSinkHelper.m_dwCookie);
 				killFocusSinkHelper.m_KillFocusDelegate = eventDelegate;
 
 				m_aEventSinkHelpers.Add(killFocusSinkHelper);
@@ -427,7 +405,7 @@ namespace torneTec.PlotterLib4
 
 						if (helperCount <= 1)
 						{
-							System.Runtime.InteropServices.Marshal.ReleaseComObject((object) m_ConnectionPoint);
+							System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 
 							m_ConnectionPoint = null;
 							m_aEventSinkHelpers = null;
@@ -441,14 +419,12 @@ namespace torneTec.PlotterLib4
 
 		public void add_RemoveConnection(DSIPlotter2Events_RemoveConnectionEventHandler eventDelegate)
 		{
-			lock (this) { if (m_ConnectionPoint == null) { Init(); };
+			lock (this) { if (m_ConnectionPoint == null) { Init(); }
 
 
 				DSIPlotter2Events_SinkHelper removeConnectionSinkHelper = new DSIPlotter2Events_SinkHelper();
-				int cookie = 0;
 
-				m_ConnectionPoint.Advise((DSIPlotter2Events) removeConnectionSinkHelper, out cookie);
-				removeConnectionSinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(removeConnectionSinkHelper, out removeConnectionSinkHelper.m_dwCookie);
 				removeConnectionSinkHelper.m_RemoveConnectionDelegate = eventDelegate;
 
 				m_aEventSinkHelpers.Add(removeConnectionSinkHelper);
@@ -474,7 +450,7 @@ namespace torneTec.PlotterLib4
 
 						if (helperCount <= 1)
 						{
-							System.Runtime.InteropServices.Marshal.ReleaseComObject((object) m_ConnectionPoint);
+							System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 
 							m_ConnectionPoint = null;
 							m_aEventSinkHelpers = null;
@@ -488,14 +464,12 @@ namespace torneTec.PlotterLib4
 
 		public void add_CursorGrabChanged(DSIPlotter2Events_CursorGrabChangedEventHandler eventDelegate)
 		{
-			lock (this) { if (m_ConnectionPoint == null) { Init(); };
+			lock (this) { if (m_ConnectionPoint == null) { Init(); }
 
 
 				DSIPlotter2Events_SinkHelper cursorGrabChangedSinkHelper = new DSIPlotter2Events_SinkHelper();
-				int cookie = 0;
 
-				m_ConnectionPoint.Advise((DSIPlotter2Events) cursorGrabChangedSinkHelper, out cookie);
-				cursorGrabChangedSinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(cursorGrabChangedSinkHelper, out cursorGrabChangedSinkHelper.m_dwCookie);
 				cursorGrabChangedSinkHelper.m_CursorGrabChangedDelegate = eventDelegate;
 
 				m_aEventSinkHelpers.Add(cursorGrabChangedSinkHelper);
@@ -521,7 +495,7 @@ namespace torneTec.PlotterLib4
 
 						if (helperCount <= 1)
 						{
-							System.Runtime.InteropServices.Marshal.ReleaseComObject((object) m_ConnectionPoint);
+							System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 
 							m_ConnectionPoint = null;
 							m_aEventSinkHelpers = null;
@@ -535,14 +509,12 @@ namespace torneTec.PlotterLib4
 
 		public void add_CursorPosChanged(DSIPlotter2Events_CursorPosChangedEventHandler eventDelegate)
 		{
-			lock (this) { if (m_ConnectionPoint == null) { Init(); };
+			lock (this) { if (m_ConnectionPoint == null) { Init(); }
 
 
 				DSIPlotter2Events_SinkHelper cursorPosChangedSinkHelper = new DSIPlotter2Events_SinkHelper();
-				int cookie = 0;
 
-				m_ConnectionPoint.Advise((DSIPlotter2Events) cursorPosChangedSinkHelper, out cookie);
-				cursorPosChangedSinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(cursorPosChangedSinkHelper, out cursorPosChangedSinkHelper.m_dwCookie);
 				cursorPosChangedSinkHelper.m_CursorPosChangedDelegate = eventDelegate;
 
 				m_aEventSinkHelpers.Add(cursorPosChangedSinkHelper);
@@ -568,7 +540,7 @@ namespace torneTec.PlotterLib4
 
 						if (helperCount <= 1)
 						{
-							System.Runtime.InteropServices.Marshal.ReleaseComObject((object) m_ConnectionPoint);
+							System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 
 							m_ConnectionPoint = null;
 							m_aEventSinkHelpers = null;
@@ -582,14 +554,12 @@ namespace torneTec.PlotterLib4
 
 		public void add_SignalChanged(DSIPlotter2Events_SignalChangedEventHandler eventDelegate)
 		{
-			lock (this) { if (m_ConnectionPoint == null) { Init(); };
+			lock (this) { if (m_ConnectionPoint == null) { Init(); }
 
 
 				DSIPlotter2Events_SinkHelper signalChangedSinkHelper = new DSIPlotter2Events_SinkHelper();
-				int cookie = 0;
 
-				m_ConnectionPoint.Advise((DSIPlotter2Events) signalChangedSinkHelper, out cookie);
-				signalChangedSinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(signalChangedSinkHelper, out signalChangedSinkHelper.m_dwCookie);
 				signalChangedSinkHelper.m_SignalChangedDelegate = eventDelegate;
 
 				m_aEventSinkHelpers.Add(signalChangedSinkHelper);
@@ -615,7 +585,7 @@ namespace torneTec.PlotterLib4
 
 						if (helperCount <= 1)
 						{
-							System.Runtime.InteropServices.Marshal.ReleaseComObject((object) m_ConnectionPoint);
+							System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 
 							m_ConnectionPoint = null;
 							m_aEventSinkHelpers = null;
@@ -629,14 +599,12 @@ namespace torneTec.PlotterLib4
 
 		public void add_ZoomDefStateChanged(DSIPlotter2Events_ZoomDefStateChangedEventHandler eventDelegate)
 		{
-			lock (this) { if (m_ConnectionPoint == null) { Init(); };
+			lock (this) { if (m_ConnectionPoint == null) { Init(); }
 
 
 				DSIPlotter2Events_SinkHelper zoomDefStateChangedSinkHelper = new DSIPlotter2Events_SinkHelper();
-				int cookie = 0;
 
-				m_ConnectionPoint.Advise((DSIPlotter2Events) zoomDefStateChangedSinkHelper, out cookie);
-				zoomDefStateChangedSinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(zoomDefStateChangedSinkHelper, out zoomDefStateChangedSinkHelper.m_dwCookie);
 				zoomDefStateChangedSinkHelper.m_ZoomDefStateChangedDelegate = eventDelegate;
 
 				m_aEventSinkHelpers.Add(zoomDefStateChangedSinkHelper);
@@ -662,7 +630,7 @@ namespace torneTec.PlotterLib4
 
 						if (helperCount <= 1)
 						{
-							System.Runtime.InteropServices.Marshal.ReleaseComObject((object) m_ConnectionPoint);
+							System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 
 							m_ConnectionPoint = null;
 							m_aEventSinkHelpers = null;
@@ -676,14 +644,12 @@ namespace torneTec.PlotterLib4
 
 		public void add_SignalRemoved(DSIPlotter2Events_SignalRemovedEventHandler eventDelegate)
 		{
-			lock (this) { if (m_ConnectionPoint == null) { Init(); };
+			lock (this) { if (m_ConnectionPoint == null) { Init(); }
 
 
 				DSIPlotter2Events_SinkHelper signalRemovedSinkHelper = new DSIPlotter2Events_SinkHelper();
-				int cookie = 0;
 
-				m_ConnectionPoint.Advise((DSIPlotter2Events) signalRemovedSinkHelper, out cookie);
-				signalRemovedSinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(signalRemovedSinkHelper, out signalRemovedSinkHelper.m_dwCookie);
 				signalRemovedSinkHelper.m_SignalRemovedDelegate = eventDelegate;
 
 				m_aEventSinkHelpers.Add(signalRemovedSinkHelper);
@@ -709,7 +675,7 @@ namespace torneTec.PlotterLib4
 
 						if (helperCount <= 1)
 						{
-							System.Runtime.InteropServices.Marshal.ReleaseComObject((object) m_ConnectionPoint);
+							System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 
 							m_ConnectionPoint = null;
 							m_aEventSinkHelpers = null;
@@ -723,14 +689,12 @@ namespace torneTec.PlotterLib4
 
 		public void add_SignalRemoving(DSIPlotter2Events_SignalRemovingEventHandler eventDelegate)
 		{
-			lock (this) { if (m_ConnectionPoint == null) { Init(); };
+			lock (this) { if (m_ConnectionPoint == null) { Init(); }
 
 
 				DSIPlotter2Events_SinkHelper signalRemovingSinkHelper = new DSIPlotter2Events_SinkHelper();
-				int cookie = 0;
 
-				m_ConnectionPoint.Advise((DSIPlotter2Events) signalRemovingSinkHelper, out cookie);
-				signalRemovingSinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(signalRemovingSinkHelper, out signalRemovingSinkHelper.m_dwCookie);
 				signalRemovingSinkHelper.m_SignalRemovingDelegate = eventDelegate;
 
 				m_aEventSinkHelpers.Add(signalRemovingSinkHelper);
@@ -756,7 +720,7 @@ namespace torneTec.PlotterLib4
 
 						if (helperCount <= 1)
 						{
-							System.Runtime.InteropServices.Marshal.ReleaseComObject((object) m_ConnectionPoint);
+							System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 
 							m_ConnectionPoint = null;
 							m_aEventSinkHelpers = null;
@@ -770,14 +734,12 @@ namespace torneTec.PlotterLib4
 
 		public void add_CursorTextChanged(DSIPlotter2Events_CursorTextChangedEventHandler eventDelegate)
 		{
-			lock (this) { if (m_ConnectionPoint == null) { Init(); };
+			lock (this) { if (m_ConnectionPoint == null) { Init(); }
 
 
 				DSIPlotter2Events_SinkHelper cursorTextChangedSinkHelper = new DSIPlotter2Events_SinkHelper();
-				int cookie = 0;
 
-				m_ConnectionPoint.Advise((DSIPlotter2Events) cursorTextChangedSinkHelper, out cookie);
-				cursorTextChangedSinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(cursorTextChangedSinkHelper, out cursorTextChangedSinkHelper.m_dwCookie);
 				cursorTextChangedSinkHelper.m_CursorTextChangedDelegate = eventDelegate;
 
 				m_aEventSinkHelpers.Add(cursorTextChangedSinkHelper);
@@ -803,7 +765,7 @@ namespace torneTec.PlotterLib4
 
 						if (helperCount <= 1)
 						{
-							System.Runtime.InteropServices.Marshal.ReleaseComObject((object) m_ConnectionPoint);
+							System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 
 							m_ConnectionPoint = null;
 							m_aEventSinkHelpers = null;
@@ -817,14 +779,12 @@ namespace torneTec.PlotterLib4
 
 		public void add_UpdateProxyNames(DSIPlotter2Events_UpdateProxyNamesEventHandler eventDelegate)
 		{
-			lock (this) { if (m_ConnectionPoint == null) { Init(); };
+			lock (this) { if (m_ConnectionPoint == null) { Init(); }
 
 
 				DSIPlotter2Events_SinkHelper updateProxyNamesSinkHelper = new DSIPlotter2Events_SinkHelper();
-				int cookie = 0;
 
-				m_ConnectionPoint.Advise((DSIPlotter2Events) updateProxyNamesSinkHelper, out cookie);
-				updateProxyNamesSinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(updateProxyNamesSinkHelper, out updateProxyNamesSinkHelper.m_dwCookie);
 				updateProxyNamesSinkHelper.m_UpdateProxyNamesDelegate = eventDelegate;
 
 				m_aEventSinkHelpers.Add(updateProxyNamesSinkHelper);
@@ -850,7 +810,7 @@ namespace torneTec.PlotterLib4
 
 						if (helperCount <= 1)
 						{
-							System.Runtime.InteropServices.Marshal.ReleaseComObject((object) m_ConnectionPoint);
+							System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 
 							m_ConnectionPoint = null;
 							m_aEventSinkHelpers = null;
@@ -864,14 +824,12 @@ namespace torneTec.PlotterLib4
 
 		public void add_PropertyChanged(DSIPlotter2Events_PropertyChangedEventHandler eventDelegate)
 		{
-			lock (this) { if (m_ConnectionPoint == null) { Init(); };
+			lock (this) { if (m_ConnectionPoint == null) { Init(); }
 
 
 				DSIPlotter2Events_SinkHelper propertyChangedSinkHelper = new DSIPlotter2Events_SinkHelper();
-				int cookie = 0;
 
-				m_ConnectionPoint.Advise((DSIPlotter2Events) propertyChangedSinkHelper, out cookie);
-				propertyChangedSinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(propertyChangedSinkHelper, out propertyChangedSinkHelper.m_dwCookie);
 				propertyChangedSinkHelper.m_PropertyChangedDelegate = eventDelegate;
 
 				m_aEventSinkHelpers.Add(propertyChangedSinkHelper);
@@ -897,7 +855,7 @@ namespace torneTec.PlotterLib4
 
 						if (helperCount <= 1)
 						{
-							System.Runtime.InteropServices.Marshal.ReleaseComObject((object) m_ConnectionPoint);
+							System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 
 							m_ConnectionPoint = null;
 							m_aEventSinkHelpers = null;
@@ -1030,13 +988,13 @@ namespace torneTec.PlotterLib4
 
 		public void Dispose()
 		{
-			(this).UnadviseAll();
+			UnadviseAll();
 			System.GC.SuppressFinalize(this);
 		}
 
 		~DSIPlotter2Events_EventProvider()
 		{
-			(this).UnadviseAll();
+			UnadviseAll();
 		}
 
 		private void UnadviseAll()
@@ -1052,7 +1010,7 @@ namespace torneTec.PlotterLib4
 							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 						}
 
-						System.Runtime.InteropServices.Marshal.ReleaseComObject((object) m_ConnectionPoint);
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 					}
 				}
 				catch (System.Exception)
