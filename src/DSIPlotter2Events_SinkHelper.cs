@@ -68,43 +68,43 @@ namespace torneTec.PlotterLib4
             }
         }
 
-        public void MouseDown(int a, uint b, int c, int d)
+        public void MouseDown(int Button, uint Shift, int XPos, int YPos)
         {
             if (m_MouseDownDelegate != null)
             {
-                m_MouseDownDelegate(a, b, c, d);
+                m_MouseDownDelegate(Button, Shift, XPos, YPos);
             }
         }
 
-        public void MouseUp(int a, uint b, int c, int d)
+        public void MouseUp(int Button, uint Shift, int XPos, int YPos)
         {
             if (m_MouseUpDelegate != null)
             {
-                m_MouseUpDelegate(a, b, c, d);
+                m_MouseUpDelegate(Button, Shift, XPos, YPos);
             }
         }
 
-        public void KeyDown(uint a, uint b)
+        public void KeyDown(uint KeyCode, uint Shift)
         {
             if (m_KeyDownDelegate != null)
             {
-                m_KeyDownDelegate(a, b);
+                m_KeyDownDelegate(KeyCode, Shift);
             }
         }
 
-        public void KeyUp(uint a, uint b)
+        public void KeyUp(uint KeyCode, uint Shift)
         {
             if (m_KeyUpDelegate != null)
             {
-                m_KeyUpDelegate(a, b);
+                m_KeyUpDelegate(KeyCode, Shift);
             }
         }
 
-        public void KeyPress(sbyte a)
+        public void KeyPress(sbyte Key)
         {
             if (m_KeyPressDelegate != null)
             {
-                m_KeyPressDelegate(a);
+                m_KeyPressDelegate(Key);
             }
         }
 
@@ -124,67 +124,67 @@ namespace torneTec.PlotterLib4
             }
         }
 
-        public void RemoveConnection(int a, int b)
+        public void RemoveConnection(int ConnNo, int ReadWriteFlags)
         {
             if (m_RemoveConnectionDelegate != null)
             {
-                m_RemoveConnectionDelegate(a, b);
+                m_RemoveConnectionDelegate(ConnNo, ReadWriteFlags);
             }
         }
 
-        public void CursorGrabChanged(int a)
+        public void CursorGrabChanged(int GrabFlags)
         {
             if (m_CursorGrabChangedDelegate != null)
             {
-                m_CursorGrabChangedDelegate(a);
+                m_CursorGrabChangedDelegate(GrabFlags);
             }
         }
 
-        public void CursorPosChanged(int a, double b, double c)
+        public void CursorPosChanged(int Axis, double X, double Y)
         {
             if (m_CursorPosChangedDelegate != null)
             {
-                m_CursorPosChangedDelegate(a, b, c);
+                m_CursorPosChangedDelegate(Axis, X, Y);
             }
         }
 
-        public void SignalChanged(int a, int b)
+        public void SignalChanged(int Axis, int Signal)
         {
             if (m_SignalChangedDelegate != null)
             {
-                m_SignalChangedDelegate(a, b);
+                m_SignalChangedDelegate(Axis, Signal);
             }
         }
 
-        public void ZoomDefStateChanged(int a)
+        public void ZoomDefStateChanged(int ZoomDefState)
         {
             if (m_ZoomDefStateChangedDelegate != null)
             {
-                m_ZoomDefStateChangedDelegate(a);
+                m_ZoomDefStateChangedDelegate(ZoomDefState);
             }
         }
 
-        public void SignalRemoved(int a, int b)
+        public void SignalRemoved(int AxisKey, int SignalKey)
         {
             if (m_SignalRemovedDelegate != null)
             {
-                m_SignalRemovedDelegate(a, b);
+                m_SignalRemovedDelegate(AxisKey, SignalKey);
             }
         }
 
-        public void SignalRemoving(int a, int b)
+        public void SignalRemoving(int AxisKey, int SignalKey)
         {
             if (m_SignalRemovingDelegate != null)
             {
-                m_SignalRemovingDelegate(a, b);
+                m_SignalRemovingDelegate(AxisKey, SignalKey);
             }
         }
 
-        public void CursorTextChanged(string a)
+        public void CursorTextChanged(string NewValue)
         {
             if (m_CursorTextChangedDelegate != null)
             {
-                m_CursorTextChangedDelegate(a);
+                m_CursorTextChangedDelegate(NewValue);
             }
         }
 
