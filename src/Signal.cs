@@ -234,5 +234,5 @@ namespace torneTec.PlotterLib4
 		new System.Collections.IEnumerator GetEnumerator();
 
 	}
-	#endregion region
+	#endregion
 }
